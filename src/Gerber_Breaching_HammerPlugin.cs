@@ -13,6 +13,10 @@ namespace BRAMETIA.Gerber_Breaching_Hammer {
     [BepInDependency("h3vr.otherloader.universalupgrade", "1.3.2")]
     [BepInPlugin("BRAMETIA.Gerber_Breaching_Hammer", "BRAMETIA.Gerber_Breaching_Hammer", "1.0.0")]
     public partial class Gerber_Breaching_HammerPlugin : BaseUnityPlugin {
+        public static string BasePath;
+
+        internal static new ManualLogSource Logger;
+
         /// <summary>
         /// Runs once before any instance exists, so BasePath is set by the time Awake registers the
         /// folder; it is the directory holding this plugin's DLL.
