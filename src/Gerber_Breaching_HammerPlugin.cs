@@ -40,7 +40,7 @@ namespace BRAMETIA.Gerber_Breaching_Hammer {
         /// place before any registered content loads.
         /// </summary>
         private void LoadAssets() {
-            // Patch them Harmerdink
+            // Patch them with Harmony
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "BRAMETIA.Gerber_Breaching_Hammer");
 
             // Register the mod to the OtherLoader Itself
